@@ -1,0 +1,7 @@
+package com.solbetix.emoji.emoji;
+
+public interface EmojiCategory {
+  Emoji[] getEmojis();
+
+  int getIcon();
+}
